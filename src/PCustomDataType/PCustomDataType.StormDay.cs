@@ -1,7 +1,7 @@
 namespace PCustomDataType
 {
 	// 风暴奖励对应的数据结构
-	public class PStormDay
+	public partial class PStormDay
 	{
 		/// <summary>
 		/// Defaults to 0 until set by the constructor.
@@ -11,9 +11,6 @@ namespace PCustomDataType
 		public int _task_id;
 		//完成次数
 		public int _count;
-
-		public PStormDay() {
-		}
 
 		public PStormDay(int guid, int task_id, int count) {
 			this._guid = guid;

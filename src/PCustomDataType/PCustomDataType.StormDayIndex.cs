@@ -3,7 +3,7 @@ namespace PCustomDataType
 	/// <summary>
 	/// _day starts at 0; the empty constructor leaves all three ints at 0.
 	/// </summary>
-	public class PStormDayIndex
+	public partial class PStormDayIndex
 	{
 		//每天次数
 		public int _count;
@@ -11,9 +11,6 @@ namespace PCustomDataType
 		public int _day = 0;
 		//状态
 		public int _state;
-
-		public PStormDayIndex() {
-		}
 
 		public PStormDayIndex(int count, int day, int state) {
 			this._count = count;

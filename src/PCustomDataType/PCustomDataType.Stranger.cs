@@ -3,7 +3,7 @@ namespace PCustomDataType
 	/// <summary>
 	/// _weapon and _online start at 0 and false until set; _name stays null.
 	/// </summary>
-	public class PStranger
+	public partial class PStranger
 	{
 		public int _role_id = 0;
 		public string _name;
@@ -11,9 +11,6 @@ namespace PCustomDataType
 		public int _vocation;
 		public int _weapon = 0;
 		public bool _online = false;
-
-		public PStranger() {
-		}
 
 		public PStranger(int role_id, string name, int level, int vocation, int weapon, bool online) {
 			this._role_id = role_id;

@@ -3,7 +3,7 @@ namespace PCustomDataType
 	/// <summary>
 	/// Six ints with no range checks; _id and _star start at 0.
 	/// </summary>
-	public class PSubTypeInfo
+	public partial class PSubTypeInfo
 	{
 		public int _id = 0;
 		public int _num;
@@ -11,9 +11,6 @@ namespace PCustomDataType
 		public int _is_active;
 		public int _last_time;
 		public int _get_time;
-
-		public PSubTypeInfo() {
-		}
 
 		public PSubTypeInfo(int id, int num, int star, int is_active, int last_time, int get_time) {
 			this._id = id;

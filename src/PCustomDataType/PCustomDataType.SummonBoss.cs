@@ -4,15 +4,12 @@ namespace PCustomDataType
 	/// _kill_time is a float here, while PSummonBossRank and PSummonBossTrack store their kill time
 	/// as int.
 	/// </summary>
-	public class PSummonBoss
+	public partial class PSummonBoss
 	{
 		public int _role_id;
 		public int _map_id;
 		public int _watch_count = 0;
 		public float _kill_time = 0f;
-
-		public PSummonBoss() {
-		}
 
 		public PSummonBoss(int role_id, int map_id, int watch_count, float kill_time) {
 			this._role_id = role_id;

@@ -3,15 +3,12 @@ namespace PCustomDataType
 	/// <summary>
 	/// Here _watch_count is float and _kill_time int, the reverse of PSummonBoss.
 	/// </summary>
-	public class PSummonBossRank
+	public partial class PSummonBossRank
 	{
 		public int _role_id = 0;
 		public string _name;
 		public float _watch_count;
 		public int _kill_time;
-
-		public PSummonBossRank() {
-		}
 
 		public PSummonBossRank(int role_id, string name, float watch_count, int kill_time) {
 			this._role_id = role_id;

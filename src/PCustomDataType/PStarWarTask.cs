@@ -11,7 +11,7 @@ namespace PCustomDataType
     /// stream carries no field tags.
     /// </summary>
     [Serializable]
-    public class PStarWarTask : BaseProto
+    public partial class PStarWarTask : BaseProto
     {
         public PStarWarTask()
         {

@@ -11,7 +11,7 @@ namespace PCustomDataType
     /// PStormDayIndex list.
     /// </summary>
     [Serializable]
-    public class PStormDay : BaseProto
+    public partial class PStormDay : BaseProto
     {
         public PStormDay()
         {

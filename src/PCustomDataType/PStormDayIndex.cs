@@ -10,7 +10,7 @@ namespace PCustomDataType
     /// Each entry is an index byte, a uint value and a reward list, written in that order.
     /// </summary>
     [Serializable]
-    public class PStormDayIndex : BaseProto
+    public partial class PStormDayIndex : BaseProto
     {
         public PStormDayIndex()
         {

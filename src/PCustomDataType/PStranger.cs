@@ -11,7 +11,7 @@ namespace PCustomDataType
     /// bytes, a bool and strings.
     /// </summary>
     [Serializable]
-    public class PStranger : BaseProto
+    public partial class PStranger : BaseProto
     {
         public PStranger()
         {

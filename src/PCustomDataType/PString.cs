@@ -11,7 +11,7 @@ namespace PCustomDataType
     /// writes.
     /// </summary>
     [Serializable]
-    public class PString : BaseProto
+    public partial class PString : BaseProto
     {
         public PString()
         {

@@ -10,7 +10,7 @@ namespace PCustomDataType
     /// Wire layout is a subType byte followed by a name string.
     /// </summary>
     [Serializable]
-    public class PSubTypeInfo : BaseProto
+    public partial class PSubTypeInfo : BaseProto
     {
         public PSubTypeInfo()
         {

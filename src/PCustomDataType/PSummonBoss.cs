@@ -11,7 +11,7 @@ namespace PCustomDataType
     /// order.
     /// </summary>
     [Serializable]
-    public class PSummonBoss : BaseProto
+    public partial class PSummonBoss : BaseProto
     {
         public PSummonBoss()
         {

@@ -11,7 +11,7 @@ namespace PCustomDataType
     /// (uint), in that order.
     /// </summary>
     [Serializable]
-    public class PSummonBossRank : BaseProto
+    public partial class PSummonBossRank : BaseProto
     {
         public PSummonBossRank()
         {
