@@ -49,7 +49,6 @@ namespace PCustomDataType
 	public class PDungeonLiveRank { }
 	public class PDungeonMapInfo { }
 	public class PDungeonReward { }
-	public class PEquip { }
 	public class PEquipAppraise { }
 	public class PEquipAppraiseArray { }
 	public class PEquipAppraiseList { }

@@ -1,0 +1,14 @@
+namespace com.game.data
+{
+    /// <summary>
+    /// One row of the equipment table (data/SysEquipVo.json).
+    /// </summary>
+    public class SysEquipVo
+    {
+        public uint id;
+        public int color;
+        /// <summary>Comma-separated appraise attribute ids; empty when the item has none.</summary>
+        public string appraise;
+        public int goods_price;
+    }
+}
