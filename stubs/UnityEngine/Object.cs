@@ -153,11 +153,24 @@ namespace UnityEngine
             foreach (Component component in components)
             {
                 component.destroyed = true;
-                MonoBehaviour.live.Remove(component as MonoBehaviour);
             }
             for (int i = 0; i < transform.childCount; i++)
             {
                 transform.GetChild(i).gameObject.MarkDestroyed();
+            }
+            LeaveScene();
+        }
+
+        /// <summary>Takes the hierarchy's behaviours out of the frame loop, as for an asset.</summary>
+        internal void LeaveScene()
+        {
+            foreach (Component component in components)
+            {
+                MonoBehaviour.live.Remove(component as MonoBehaviour);
+            }
+            for (int i = 0; i < transform.childCount; i++)
+            {
+                transform.GetChild(i).gameObject.LeaveScene();
             }
         }
     }

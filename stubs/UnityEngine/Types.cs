@@ -68,9 +68,13 @@ namespace UnityEngine
             return assets.TryGetValue(path, out asset) ? asset : null;
         }
 
-        /// <summary>The host's part: makes an asset loadable at path, as the player's bundles do.</summary>
+        /// <summary>
+        /// The host's part: makes an asset loadable at path, as the player's bundles do. An asset
+        /// is not in the scene, so its behaviours do not run.
+        /// </summary>
         public static void Put(string path, Object asset)
         {
+            ((GameObject)asset).LeaveScene();
             assets[path] = asset;
         }
     }

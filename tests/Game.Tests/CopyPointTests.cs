@@ -1,32 +1,11 @@
-using System;
-using System.IO;
 using Com.Game.Module.Copy;
 using UnityEngine;
 using Xunit;
-
-// The Unity stand-in's frame loop, resources and console are process-wide, as in one player.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Game.Tests
 {
     public class CopyPointTests
     {
-        internal static string ErrorLogOf(Action action)
-        {
-            TextWriter saved = Console.Error;
-            StringWriter log = new StringWriter();
-            Console.SetError(log);
-            try
-            {
-                action();
-            }
-            finally
-            {
-                Console.SetError(saved);
-            }
-            return log.ToString();
-        }
-
         private static GameObject WithMarkers(params Vector3[] positions)
         {
             GameObject root = new GameObject("copy");
@@ -45,12 +24,12 @@ namespace Game.Tests
         public void OutputPointsLogsRoundedPairs()
         {
             GameObject two = WithMarkers(new Vector3(10.4f, -3.6f, 0), new Vector3(20, 5, 0));
-            Assert.Equal("posList:10,-4,20,5", ErrorLogOf(() => CopyPointTestClass.OutputPoints(two)).Trim());
+            Assert.Equal("posList:10,-4,20,5", ConsoleLog.Of(() => CopyPointTestClass.OutputPoints(two), true).Trim());
 
             GameObject one = WithMarkers(new Vector3(7, 8, 0));
-            Assert.Equal("posList:7,8", ErrorLogOf(() => CopyPointTestClass.OutputPoints(one)).Trim());
+            Assert.Equal("posList:7,8", ConsoleLog.Of(() => CopyPointTestClass.OutputPoints(one), true).Trim());
 
-            Assert.Equal("", ErrorLogOf(() => CopyPointTestClass.OutputPoints(null)));
+            Assert.Equal("", ConsoleLog.Of(() => CopyPointTestClass.OutputPoints(null), true));
         }
     }
 }

@@ -4,21 +4,14 @@ using System.Collections.Generic;
 using com.game.consts;
 using com.game.data;
 using com.game.module.core;
-using com.game.module.fight.vo;
-using com.game.module.fight;
 using com.game.module.InvestPlan;
-using com.game.module.map;
 using com.game.module.Mall;
 using com.game.module.NpcDialog;
 using com.game.module.test;
 using com.game.Public.Message;
-using com.game.Public.MsgBox;
-using com.game.sound;
 using com.game.utils;
 using com.game.vo;
-using Com.Game.Module.Test;
 using PCustomDataType;
-using LuaInterface;
 
 
 using Com.Game.Module.RechangeAdd;
