@@ -105,7 +105,6 @@ namespace PCustomDataType
 	public class PKwUpdate { }
 	public class PLand { }
 	public class PLevelType { }
-	public class PLimitGoods { }
 	public class PLiveness { }
 	public class PLoginActivity { }
 	public class PLoginActivityState { }
@@ -174,7 +173,6 @@ namespace PCustomDataType
 	public class PRankRole { }
 	public class PRecoverDrug { }
 	public class PRecruit { }
-	public class PRelationInfo { }
 	public class PRelationNear { }
 	public class PRelic { }
 	public class PResource { }

@@ -2,9 +2,7 @@ using System;
 using UnityEngine;
 using PCustomDataType;
 using Com.Game.Module.Friend;
-using Com.Game.Module.Chat;
 using com.game.consts;
-using LuaInterface;
 using com.game.module.test;
 using com.game.Public.Message;
 
