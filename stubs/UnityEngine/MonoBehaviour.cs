@@ -15,9 +15,18 @@ namespace UnityEngine
         private void Call(string method)
         {
             MethodInfo info = GetType().GetMethod(method, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null);
-            if (info != null)
+            if (info == null)
+            {
+                return;
+            }
+            try
             {
                 info.Invoke(this, null);
+            }
+            catch (TargetInvocationException e)
+            {
+                // As in Unity, an exception in a behaviour is logged and the frame goes on.
+                Debug.LogError(e.InnerException);
             }
         }
 
