@@ -66,12 +66,7 @@ public class UIToggle : UIWidgetContainer
     private void Start()
     {
         started = true;
-        if (startsActive && group != 0)
-        {
-            TurnOffGroup();
-        }
-        isActive = startsActive;
-        Notify();
+        Set(startsActive);
     }
 
     private void Set(bool state)

@@ -153,12 +153,12 @@ namespace UnityEngine
             foreach (Component component in components)
             {
                 component.destroyed = true;
+                MonoBehaviour.live.Remove(component as MonoBehaviour);
             }
             for (int i = 0; i < transform.childCount; i++)
             {
                 transform.GetChild(i).gameObject.MarkDestroyed();
             }
-            LeaveScene();
         }
 
         /// <summary>Takes the hierarchy's behaviours out of the frame loop, as for an asset.</summary>
