@@ -47,8 +47,8 @@ internal static class IdentifyPGoods
             return false;
         }
         global::com.game.data.SysEquipVo dataById = global::com.game.manager.BaseDataMgr.instance.GetDataById<global::com.game.data.SysEquipVo>(pGoods.goodsId);
-        // Compares the item's goods_price against POTENTIAL_2 (26), inclusive.
-        return dataById.goods_price >= POTENTIAL_2;
+        // Compares the item's potential against POTENTIAL_2 (26), inclusive.
+        return dataById.potential >= POTENTIAL_2;
     }
 
     public static bool CanAndNotIdentify(this global::PCustomDataType.PGoods pGoods)

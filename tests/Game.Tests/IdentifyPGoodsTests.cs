@@ -6,7 +6,7 @@ namespace Game.Tests
     public class IdentifyPGoodsTests
     {
         // Rows of data/SysEquipVo.json; 200001 is no equipment.
-        private const uint Color4Price26 = 101001, Color3 = 101002, Color5NoAppraise = 101003, Color4Price25 = 101004, NotEquip = 200001;
+        private const uint Color4Potential26 = 101001, Color3 = 101002, Color5NoAppraise = 101003, Color4Potential22 = 101004, NotEquip = 200001;
 
         private static PGoods Goods(uint id, bool appraised = false)
         {
@@ -22,8 +22,8 @@ namespace Game.Tests
         [Fact]
         public void IsIdentifyReadsFirstEquipAppraiseAttrs()
         {
-            Assert.True(Goods(Color4Price26, true).IsIdentify());
-            Assert.False(Goods(Color4Price26).IsIdentify());
+            Assert.True(Goods(Color4Potential26, true).IsIdentify());
+            Assert.False(Goods(Color4Potential26).IsIdentify());
             Assert.False(((PGoods)null).IsIdentify());
             Assert.False(Goods(NotEquip, true).IsIdentify());
         }
@@ -31,26 +31,26 @@ namespace Game.Tests
         [Fact]
         public void CanIdentifyNeedsColor4AndAppraiseIntegers()
         {
-            Assert.True(Goods(Color4Price26).CanIdentify());
-            Assert.True(Goods(Color4Price25).CanIdentify());
+            Assert.True(Goods(Color4Potential26).CanIdentify());
+            Assert.True(Goods(Color4Potential22).CanIdentify());
             Assert.False(Goods(Color3).CanIdentify());
             Assert.False(Goods(Color5NoAppraise).CanIdentify());
             Assert.False(Goods(NotEquip).CanIdentify());
         }
 
         [Fact]
-        public void CanIdentifyMoreFromPrice26()
+        public void CanIdentifyMoreFromPotential26()
         {
-            Assert.True(Goods(Color4Price26).CanIdentifyMore());
-            Assert.False(Goods(Color4Price25).CanIdentifyMore());
+            Assert.True(Goods(Color4Potential26).CanIdentifyMore());
+            Assert.False(Goods(Color4Potential22).CanIdentifyMore());
             Assert.False(Goods(NotEquip).CanIdentifyMore());
         }
 
         [Fact]
         public void CanAndNotIdentifyIsAppraisableAndNotYetAppraised()
         {
-            Assert.True(Goods(Color4Price26).CanAndNotIdentify());
-            Assert.False(Goods(Color4Price26, true).CanAndNotIdentify());
+            Assert.True(Goods(Color4Potential26).CanAndNotIdentify());
+            Assert.False(Goods(Color4Potential26, true).CanAndNotIdentify());
             Assert.False(Goods(Color3).CanAndNotIdentify());
             Assert.False(((PGoods)null).CanAndNotIdentify());
         }

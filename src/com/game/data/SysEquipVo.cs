@@ -10,5 +10,7 @@ namespace com.game.data
         /// <summary>Comma-separated appraise attribute ids; empty when the item has none.</summary>
         public string appraise;
         public int goods_price;
+        /// <summary>The item's potential, which decides whether it can be appraised further.</summary>
+        public int potential;
     }
 }
