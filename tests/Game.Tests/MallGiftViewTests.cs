@@ -158,6 +158,18 @@ namespace Game.Tests
             Assert.Equal("Bo", Text("friend/label"));
             Assert.False(friendList.activeSelf);
 
+            // The list changes after the dialog was made: opening it shows and picks the list as it is now.
+            friends.RemoveAt(0);
+            Click("friend");
+            Assert.Equal("Cy", grid.FindInChild<UILabel>("1/title").text);
+            Assert.False(NGUITools.FindChild(grid, "2").activeSelf);
+            Click("friendList/list/grid/1");
+            Assert.Equal("Cy", Text("friend/label"));
+            friends.Add(new PRelationInfo { roleId = 9004, name = "Di", isOnline = 1 });
+            Click("friend");
+            Assert.True(NGUITools.FindChild(grid, "2").activeSelf);
+            Assert.Equal("Di", grid.FindInChild<UILabel>("2/title").text);
+
             friends.Clear();
             GameObject empty = BuildPrefab();
             new MallGiftView(empty);

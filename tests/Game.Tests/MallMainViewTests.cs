@@ -3,6 +3,7 @@ using Assets.Scripts.com.game.module.VIP;
 using com.game;
 using com.game.module.core;
 using com.game.module.InvestPlan;
+using com.game.module.login;
 using com.game.module.Mall;
 using com.game.module.test;
 using com.game.vo;
@@ -34,6 +35,7 @@ namespace Game.Tests
             Shop.CloseView();
             GameConfig.Money_Pay_MODE = 1000;
             GameConfig.G_PAY_MODE = GOOGLE_PAY_MODE.NORMAL;
+            Singleton<LoginMode>.Instance.PaymentOpened = true;
         }
 
         /// <summary>One frame of the player: the behaviours, then the open views.</summary>
@@ -76,6 +78,13 @@ namespace Game.Tests
             Assert.True(Singleton<VIPRewardView>.Instance.IsOpened);
             Assert.True(Singleton<VIPRewardView>.Instance.gameObject.activeSelf);
             Assert.Equal("VIP Gifts", Shop.LabTitle.text);
+
+            // Asked again while open on another tab.
+            Shop.btn_pay.value = true;
+            Assert.False(Singleton<VIPRewardView>.Instance.IsOpened);
+            Shop.OpenView(MallMainView.OpenType.vipReward);
+            Assert.True(Shop.btn_vip.value);
+            Assert.True(Singleton<VIPRewardView>.Instance.IsOpened);
         }
 
         [Fact]
@@ -110,6 +119,16 @@ namespace Game.Tests
             Assert.True(Shop.btn_pay.gameObject.activeSelf);
             Assert.False(Shop.btn_otherPay.gameObject.activeSelf);
             Assert.Equal(1100, MallMainView.currSelectPayMode);
+            Shop.CloseView();
+
+            // Payment not opened for the account hides the pay tabs, whatever the pay mode.
+            Singleton<LoginMode>.Instance.PaymentOpened = false;
+            GameConfig.Money_Pay_MODE = 1000;
+            GameConfig.G_PAY_MODE = GOOGLE_PAY_MODE.Contain_Other;
+            OpenOn(MallMainView.OpenType.Pay);
+            Assert.False(Shop.btn_pay.gameObject.activeSelf);
+            Assert.False(Shop.btn_otherPay.gameObject.activeSelf);
+            Assert.False(Singleton<PayView>.Instance.IsOpened);
         }
 
         [Fact]
@@ -126,6 +145,16 @@ namespace Game.Tests
             Assert.True(Shop.btn_pay.value);
             Assert.False(Shop.btn_vip.value);
             Assert.False(Singleton<VIPRewardView>.Instance.IsOpened);
+            Shop.CloseView();
+
+            // Opening on a locked tab falls back to the pay tab of this prefab.
+            string log = null;
+            string errors = ConsoleLog.Of(() => log = ConsoleLog.Of(() => { Shop.OpenView(MallMainView.OpenType.touzi); Frame(); }), true);
+            Assert.Contains("Opens at level 20", log);
+            Assert.Equal("", errors);
+            Assert.True(Shop.btn_pay.value);
+            Assert.False(Shop.btn_touzi.value);
+            Assert.True(Singleton<PayView>.Instance.IsOpened);
         }
 
         [Fact]

@@ -60,8 +60,8 @@ namespace com.game.module.Mall
 			friendListObj.SetActive (false);
 			grid = NGUITools.FindInChild<UIGrid> (gameObject, "friendList/list/grid");
 
-			// The friend list is built only here, once per instance. Friends added or removed
-			// later are not reflected until a new MallGiftView is made.
+			// The friend list is built here and again each time it is opened, so the buttons follow
+			// friendsList as it is then.
 			InitFriendList ();
 		}
 
@@ -181,7 +181,7 @@ namespace com.game.module.Mall
 				btn.GetComponent<UIWidgetContainer> ().onClick = onFriendClick;
 
 				if (i < Singleton<FriendMode>.Instance.friendsList.Count) {
-                    
+					btn.SetActive (true);
 					PRelationInfo pr = Singleton<FriendMode>.Instance.friendsList [i];
 					UILabel lab = NGUITools.FindInChild<UILabel> (btn, "title");
 					lab.text = pr.name;
@@ -212,6 +212,7 @@ namespace com.game.module.Mall
 
 		private void onOpenFriendClick (GameObject obj)
 		{
+			InitFriendList ();
 			friendListObj.SetActive (true);
 			grid.Reposition ();
 		}

@@ -116,7 +116,7 @@ namespace com.game.module.Mall
 
         /// <summary>
         /// The last tab that passed its open-level check. A locked tab click switches back to this
-        /// toggle.
+        /// toggle. Init starts it at the pay tab of each new prefab.
         /// </summary>
         private UIToggle preTog = UIToggle.current;
 
@@ -127,6 +127,7 @@ namespace com.game.module.Mall
 			btn_pay = NGUITools.FindInChild<UIToggle> (grid.gameObject, "1btn_menu_chongzhi");
             btn_touzi = NGUITools.FindInChild<UIToggle>(grid.gameObject, "2btn_menu_zouzi");
             btn_vip = NGUITools.FindInChild<UIToggle>(grid.gameObject, "3btn_menu_VIP");
+            preTog = btn_pay;
 
             // A clone of the pay tab, so it has the same child paths ("hightlight/label",
             // "background/label") for relabelling. It stays hidden unless the pay mode setup shows
@@ -150,10 +151,11 @@ namespace com.game.module.Mall
             Singleton<InvestPlanViewTouzi>.Instance.gameObject = FindChild("InvestPlanViewTouzi");
             Singleton<Assets.Scripts.com.game.module.VIP.VIPRewardView>.Instance.gameObject = FindChild("VIPRewardView");
             
-            btn_pay.SetActive(Singleton<com.game.module.login.LoginMode>.Instance.PaymentOpened);
-            // Runs after the PaymentOpened toggle and hides both pay tabs first. Its result
-            // decides which pay tabs end up shown.
+            // Hides both pay tabs first and shows those of the pay mode; when payment is not opened
+            // for the account, none stays shown.
             initPayTab();
+            btn_pay.SetActive(Singleton<com.game.module.login.LoginMode>.Instance.PaymentOpened);
+            btn_otherPay.SetActive(btn_otherPay.gameObject.activeSelf && Singleton<com.game.module.login.LoginMode>.Instance.PaymentOpened);
             
 			switch (openType) {
 				case OpenType.FirstPay: {
@@ -258,6 +260,11 @@ namespace com.game.module.Mall
                 case OpenType.touzi:
                     {
                         btn_touzi.value = true;
+                        break;
+                    }
+                case OpenType.vipReward:
+                    {
+                        btn_vip.value = true;
                         break;
                     }
                 case OpenType.Pay:
