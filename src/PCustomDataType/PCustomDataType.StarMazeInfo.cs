@@ -18,15 +18,15 @@ namespace PCustomDataType
 		/// </summary>
 		public void SerializeOperateStream(PENet.POperateStream oStream, bool serialize_id = false) {
 			if (serialize_id)
-				oStream.SerializeFrom((int)_id);
+				oStream.SerializeFrom(_id);
 			// Reordering or adding a write here must be matched in DeserializeOperateStream, or
 			// every later field is misread.
-			oStream.SerializeFrom((int)_type);
-			oStream.SerializeFrom((int)_lv);
-			oStream.SerializeFrom((bool)_open);
-			oStream.SerializeFrom((bool)_red);
-			oStream.SerializeFrom((int)_startTime);
-			oStream.SerializeFrom((int)_remainTime);
+			oStream.SerializeFrom(_type);
+			oStream.SerializeFrom(_lv);
+			oStream.SerializeFrom(_open);
+			oStream.SerializeFrom(_red);
+			oStream.SerializeFrom(_startTime);
+			oStream.SerializeFrom(_remainTime);
 		}
 
 		/// <summary>

@@ -36,14 +36,14 @@ namespace PCustomDataType
 
     public void read(MemoryStream msdata)
     {
-      this.set = (byte) proto_util.readUByte(msdata);
+      this.set = proto_util.readUByte(msdata);
       this.id = proto_util.readUInt(msdata);
       this.trumpId = proto_util.readUInt(msdata);
       this.hp = proto_util.readULong(msdata);
       this.name = proto_util.readString(msdata);
-      this.level = (ushort) proto_util.readUShort(msdata);
-      this.evolution = (byte) proto_util.readUByte(msdata);
-      this.quality = (ushort) proto_util.readUShort(msdata);
+      this.level = proto_util.readUShort(msdata);
+      this.evolution = proto_util.readUByte(msdata);
+      this.quality = proto_util.readUShort(msdata);
       this.fightPoint = proto_util.readULong(msdata);
       proto_util.readLoopUInt(msdata, this.skills);
       this.attr.read(msdata);

@@ -23,7 +23,7 @@ namespace PCustomDataType
 
     public void read(MemoryStream msdata)
     {
-      this.set = (byte) proto_util.readUByte(msdata);
+      this.set = proto_util.readUByte(msdata);
       this.petSnapshot.read(msdata);
     }
 

@@ -22,9 +22,9 @@ namespace PCustomDataType
     {
       this.id = proto_util.readUInt(msdata);
       this.trumpId = proto_util.readUInt(msdata);
-      this.level = (ushort) proto_util.readUShort(msdata);
+      this.level = proto_util.readUShort(msdata);
       this.evolution = proto_util.readUInt(msdata);
-      this.quality = (ushort) proto_util.readUShort(msdata);
+      this.quality = proto_util.readUShort(msdata);
       this.fightPoint = proto_util.readULong(msdata);
     }
 

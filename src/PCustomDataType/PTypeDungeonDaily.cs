@@ -24,8 +24,8 @@ namespace PCustomDataType
 
     public void read(MemoryStream msdata)
     {
-      this.type = (byte) proto_util.readUByte(msdata);
-      this.remain = (ushort) proto_util.readUShort(msdata);
+      this.type = proto_util.readUByte(msdata);
+      this.remain = proto_util.readUShort(msdata);
       PDungeonDailyInfo.readLoop(msdata, this.mapList);
     }
 

@@ -16,8 +16,8 @@ namespace PCustomDataType
 
     public void read(MemoryStream msdata)
     {
-      this.type = (byte) proto_util.readUByte(msdata);
-      this.status = (byte) proto_util.readUByte(msdata);
+      this.type = proto_util.readUByte(msdata);
+      this.status = proto_util.readUByte(msdata);
     }
 
     public void write(MemoryStream msdata)

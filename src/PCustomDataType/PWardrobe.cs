@@ -33,11 +33,11 @@ namespace PCustomDataType
     public void read(MemoryStream msdata)
     {
       this.id = proto_util.readUInt(msdata);
-      this.type = (byte) proto_util.readUByte(msdata);
+      this.type = proto_util.readUByte(msdata);
       this.isEquip = proto_util.readBool(msdata);
       this.expire = proto_util.readUInt(msdata);
-      this.lvlLimit = (ushort) proto_util.readUShort(msdata);
-      this.strenLvl = (byte) proto_util.readUByte(msdata);
+      this.lvlLimit = proto_util.readUShort(msdata);
+      this.strenLvl = proto_util.readUByte(msdata);
       this.strenExp = proto_util.readUInt(msdata);
       PWardrobeEnchant.readLoop(msdata, this.enchantAttr);
       proto_util.readLoopUShort(msdata, this.pourList);

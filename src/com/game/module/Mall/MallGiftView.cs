@@ -151,7 +151,7 @@ namespace com.game.module.Mall
 					labInput.text = _buyNum + "/" + plGoods.giveMax;
 				}
 
-				labNeed.text = ((long)(_buyNum * plGoods.price)).ToString();
+				labNeed.text = (_buyNum * plGoods.price).ToString();
 			}
 		}
 		#endregion
