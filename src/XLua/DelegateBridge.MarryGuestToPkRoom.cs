@@ -25,13 +25,13 @@ namespace XLua
 				// example, if the stack held 3 values before the call, errFunc is 4 and the result
 				// is read from 5.
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				// The function must be pushed before its argument, because lua_pcall expects the
 				// callee below the arguments it takes.
 				LuaAPI.lua_getref(L, luaReference);
 				// PushAny picks the Lua form of p0 from its runtime type, so one object parameter
 				// serves every argument kind.
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				// The call takes exactly 1 argument and keeps exactly 1 result. Lua pads a missing
 				// return value with nil and drops extra ones, so the result slot always exists
@@ -46,7 +46,7 @@ namespace XLua
 				// result, which a script gives when it returns nothing, comes back here as null
 				// for a class type. It reaches the caller unchanged, so callers should expect
 				// null.
-				PCustomDataType.PMarryGuest __gen_ret = (PCustomDataType.PMarryGuest)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMarryGuest));
+				PCustomDataType.PMarryGuest __gen_ret = (PCustomDataType.PMarryGuest)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMarryGuest));
 				// Resetting the top to errFunc - 1 pops both the handler and the result. This must
 				// come after the result is copied out, and it must not be skipped, or each call
 				// would leave two values on the shared stack and it would grow without bound.
@@ -66,14 +66,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PMarryLog __gen_ret = (PCustomDataType.PMarryLog)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMarryLog));
+				PCustomDataType.PMarryLog __gen_ret = (PCustomDataType.PMarryLog)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMarryLog));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -88,14 +88,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PMarryPartyActivity __gen_ret = (PCustomDataType.PMarryPartyActivity)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMarryPartyActivity));
+				PCustomDataType.PMarryPartyActivity __gen_ret = (PCustomDataType.PMarryPartyActivity)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMarryPartyActivity));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -110,14 +110,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PMarryPartyPair __gen_ret = (PCustomDataType.PMarryPartyPair)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMarryPartyPair));
+				PCustomDataType.PMarryPartyPair __gen_ret = (PCustomDataType.PMarryPartyPair)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMarryPartyPair));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -132,14 +132,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PMarryPray __gen_ret = (PCustomDataType.PMarryPray)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMarryPray));
+				PCustomDataType.PMarryPray __gen_ret = (PCustomDataType.PMarryPray)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMarryPray));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -154,14 +154,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PMarryRoom __gen_ret = (PCustomDataType.PMarryRoom)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMarryRoom));
+				PCustomDataType.PMarryRoom __gen_ret = (PCustomDataType.PMarryRoom)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMarryRoom));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -176,14 +176,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PMaterialBack __gen_ret = (PCustomDataType.PMaterialBack)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMaterialBack));
+				PCustomDataType.PMaterialBack __gen_ret = (PCustomDataType.PMaterialBack)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMaterialBack));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -198,14 +198,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PMdMatchPlayer __gen_ret = (PCustomDataType.PMdMatchPlayer)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMdMatchPlayer));
+				PCustomDataType.PMdMatchPlayer __gen_ret = (PCustomDataType.PMdMatchPlayer)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMdMatchPlayer));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -220,14 +220,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PMdResult __gen_ret = (PCustomDataType.PMdResult)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMdResult));
+				PCustomDataType.PMdResult __gen_ret = (PCustomDataType.PMdResult)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMdResult));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -242,14 +242,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PMedicine __gen_ret = (PCustomDataType.PMedicine)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMedicine));
+				PCustomDataType.PMedicine __gen_ret = (PCustomDataType.PMedicine)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMedicine));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -264,14 +264,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PMemberDamage __gen_ret = (PCustomDataType.PMemberDamage)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMemberDamage));
+				PCustomDataType.PMemberDamage __gen_ret = (PCustomDataType.PMemberDamage)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMemberDamage));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -286,14 +286,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PMemberGrade __gen_ret = (PCustomDataType.PMemberGrade)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMemberGrade));
+				PCustomDataType.PMemberGrade __gen_ret = (PCustomDataType.PMemberGrade)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMemberGrade));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -308,14 +308,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PMemberPos __gen_ret = (PCustomDataType.PMemberPos)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMemberPos));
+				PCustomDataType.PMemberPos __gen_ret = (PCustomDataType.PMemberPos)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMemberPos));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -330,14 +330,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PMonHurt __gen_ret = (PCustomDataType.PMonHurt)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMonHurt));
+				PCustomDataType.PMonHurt __gen_ret = (PCustomDataType.PMonHurt)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMonHurt));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -352,14 +352,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PMonument __gen_ret = (PCustomDataType.PMonument)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMonument));
+				PCustomDataType.PMonument __gen_ret = (PCustomDataType.PMonument)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMonument));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -374,14 +374,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PMount __gen_ret = (PCustomDataType.PMount)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMount));
+				PCustomDataType.PMount __gen_ret = (PCustomDataType.PMount)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMount));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -396,14 +396,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PMysteryItem __gen_ret = (PCustomDataType.PMysteryItem)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMysteryItem));
+				PCustomDataType.PMysteryItem __gen_ret = (PCustomDataType.PMysteryItem)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMysteryItem));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -418,14 +418,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PMysteryShop __gen_ret = (PCustomDataType.PMysteryShop)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMysteryShop));
+				PCustomDataType.PMysteryShop __gen_ret = (PCustomDataType.PMysteryShop)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PMysteryShop));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -440,14 +440,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PNationGwy __gen_ret = (PCustomDataType.PNationGwy)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PNationGwy));
+				PCustomDataType.PNationGwy __gen_ret = (PCustomDataType.PNationGwy)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PNationGwy));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -462,14 +462,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PNpcShopGoods __gen_ret = (PCustomDataType.PNpcShopGoods)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PNpcShopGoods));
+				PCustomDataType.PNpcShopGoods __gen_ret = (PCustomDataType.PNpcShopGoods)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PNpcShopGoods));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -484,14 +484,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.POfflineWords __gen_ret = (PCustomDataType.POfflineWords)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.POfflineWords));
+				PCustomDataType.POfflineWords __gen_ret = (PCustomDataType.POfflineWords)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.POfflineWords));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -506,14 +506,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.POneKeyGemUpgrade __gen_ret = (PCustomDataType.POneKeyGemUpgrade)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.POneKeyGemUpgrade));
+				PCustomDataType.POneKeyGemUpgrade __gen_ret = (PCustomDataType.POneKeyGemUpgrade)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.POneKeyGemUpgrade));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -528,14 +528,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.POrderParty __gen_ret = (PCustomDataType.POrderParty)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.POrderParty));
+				PCustomDataType.POrderParty __gen_ret = (PCustomDataType.POrderParty)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.POrderParty));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -550,14 +550,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.POtherAttr __gen_ret = (PCustomDataType.POtherAttr)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.POtherAttr));
+				PCustomDataType.POtherAttr __gen_ret = (PCustomDataType.POtherAttr)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.POtherAttr));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -572,14 +572,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.POtherDefAttr __gen_ret = (PCustomDataType.POtherDefAttr)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.POtherDefAttr));
+				PCustomDataType.POtherDefAttr __gen_ret = (PCustomDataType.POtherDefAttr)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.POtherDefAttr));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -594,14 +594,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PPath __gen_ret = (PCustomDataType.PPath)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PPath));
+				PCustomDataType.PPath __gen_ret = (PCustomDataType.PPath)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PPath));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -616,14 +616,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PPayActivityInfo __gen_ret = (PCustomDataType.PPayActivityInfo)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PPayActivityInfo));
+				PCustomDataType.PPayActivityInfo __gen_ret = (PCustomDataType.PPayActivityInfo)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PPayActivityInfo));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -638,14 +638,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PPayActivityUpdate __gen_ret = (PCustomDataType.PPayActivityUpdate)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PPayActivityUpdate));
+				PCustomDataType.PPayActivityUpdate __gen_ret = (PCustomDataType.PPayActivityUpdate)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PPayActivityUpdate));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -660,14 +660,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PPayData __gen_ret = (PCustomDataType.PPayData)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PPayData));
+				PCustomDataType.PPayData __gen_ret = (PCustomDataType.PPayData)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PPayData));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -682,14 +682,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PPayIndexState __gen_ret = (PCustomDataType.PPayIndexState)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PPayIndexState));
+				PCustomDataType.PPayIndexState __gen_ret = (PCustomDataType.PPayIndexState)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PPayIndexState));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -704,14 +704,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PPayRankActivity __gen_ret = (PCustomDataType.PPayRankActivity)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PPayRankActivity));
+				PCustomDataType.PPayRankActivity __gen_ret = (PCustomDataType.PPayRankActivity)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PPayRankActivity));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -726,14 +726,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PPayRankRole __gen_ret = (PCustomDataType.PPayRankRole)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PPayRankRole));
+				PCustomDataType.PPayRankRole __gen_ret = (PCustomDataType.PPayRankRole)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PPayRankRole));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -748,14 +748,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PPetBattleRank __gen_ret = (PCustomDataType.PPetBattleRank)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PPetBattleRank));
+				PCustomDataType.PPetBattleRank __gen_ret = (PCustomDataType.PPetBattleRank)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PPetBattleRank));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -770,14 +770,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PPetHp __gen_ret = (PCustomDataType.PPetHp)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PPetHp));
+				PCustomDataType.PPetHp __gen_ret = (PCustomDataType.PPetHp)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PPetHp));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -792,14 +792,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PPkPlayer __gen_ret = (PCustomDataType.PPkPlayer)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PPkPlayer));
+				PCustomDataType.PPkPlayer __gen_ret = (PCustomDataType.PPkPlayer)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PPkPlayer));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}
@@ -814,14 +814,14 @@ namespace XLua
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-				ObjectTranslator translator_ = luaEnv.translator;
+				ObjectTranslator translator = luaEnv.translator;
 				LuaAPI.lua_getref(L, luaReference);
-				translator_.PushAny(L, p0);
+				translator.PushAny(L, p0);
 				
 				int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0) 
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				PCustomDataType.PPkRoom __gen_ret = (PCustomDataType.PPkRoom)translator_.GetObject(L, errFunc + 1, typeof(PCustomDataType.PPkRoom));
+				PCustomDataType.PPkRoom __gen_ret = (PCustomDataType.PPkRoom)translator.GetObject(L, errFunc + 1, typeof(PCustomDataType.PPkRoom));
 				LuaAPI.lua_settop(L, errFunc - 1);
 				return __gen_ret;
 			}

@@ -7,15 +7,13 @@ namespace Com.Game.Module.Copy {
         public static void OutputPoints(GameObject go) {
             if (go == null) { return; }
 
-            var contianer = NGUITools.FindChild(go, "pointContianer");
+            var container = NGUITools.FindChild(go, "pointContianer");
             var posList = string.Empty;
-            var points = NGUITools.GetChildren(contianer);
+            var points = NGUITools.GetChildren(container);
             // Output is flat x,y pairs with a comma between every value, e.g. markers at (10.4,
             // -3.6) and (20, 5) give "10,-4,20,5".
             for (var i = 0; i < points.Count; i++) {
-                var oldPosStr = posList;
-                posList = oldPosStr
-                      + Mathf.RoundToInt(points[i].transform.localPosition.x) + ","
+                posList += Mathf.RoundToInt(points[i].transform.localPosition.x) + ","
                       + Mathf.RoundToInt(points[i].transform.localPosition.y);
                 // Skipping the separator after the last pair keeps the list free of a trailing
                 // comma.
