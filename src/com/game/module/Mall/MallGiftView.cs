@@ -51,9 +51,9 @@ namespace com.game.module.Mall
 			btnClose.onClick = onCloseClick;
 			btnfriend.onClick = onOpenFriendClick;
 
-			NGUITools.FindInChild<Button> (gameObject, "num/btn_a").onClick = ReductionNum;
-			NGUITools.FindInChild<Button> (gameObject, "num/btn_d").onClick = AddNum;
-			NGUITools.FindInChild<Button> (gameObject, "num/btn_m").onClick = RideNum;
+			NGUITools.FindInChild<Button> (gameObject, "num/btn_a").onClick = AddNum;
+			NGUITools.FindInChild<Button> (gameObject, "num/btn_d").onClick = ReductionNum;
+			NGUITools.FindInChild<Button> (gameObject, "num/btn_m").onClick = AddTenNum;
 
 
 			friendListObj = NGUITools.FindChild (gameObject, "friendList");
@@ -91,7 +91,7 @@ namespace com.game.module.Mall
 		/// Bound to "num/btn_d". It lowers the count by one, and the BuyNum setter lifts anything
 		/// below 1 back to 1.
 		/// </summary>
-		private void AddNum (GameObject obj)
+		private void ReductionNum (GameObject obj)
 		{
 			--BuyNum;
 
@@ -101,7 +101,7 @@ namespace com.game.module.Mall
 		/// Bound to "num/btn_a". It raises the count by one, and the BuyNum setter applies the
 		/// giveMax cap.
 		/// </summary>
-		private void ReductionNum (GameObject obj)
+		private void AddNum (GameObject obj)
 		{
 			++BuyNum;
 
@@ -112,11 +112,11 @@ namespace com.game.module.Mall
 		/// count gains 10. For example, 3 becomes 10, 12 becomes 20, 15 becomes 25 and 10 becomes
 		/// 20.
 		/// </summary>
-		private void RideNum (GameObject obj)
+		private void AddTenNum (GameObject obj)
 		{
-			int temp = BuyNum % 10;
-			if (temp > 0 && temp < 4) {
-				BuyNum += (10 - temp);
+			int lastDigit = BuyNum % 10;
+			if (lastDigit > 0 && lastDigit < 4) {
+				BuyNum += (10 - lastDigit);
 			} else {
 				BuyNum += 10;
 			}
