@@ -4,7 +4,6 @@ namespace PCustomDataType
     using System;
     using System.Collections.Generic;
     using System.IO;
-    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// Wire record of four unsigned bytes; read and write must keep the same field order, since the

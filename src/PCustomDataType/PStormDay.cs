@@ -4,7 +4,6 @@ namespace PCustomDataType
     using System;
     using System.Collections.Generic;
     using System.IO;
-    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// Field order here defines the wire layout: the scalar fields, then a byte list, then a nested

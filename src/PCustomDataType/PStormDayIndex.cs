@@ -4,7 +4,6 @@ namespace PCustomDataType
     using System;
     using System.Collections.Generic;
     using System.IO;
-    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// Each entry is an index byte, a uint value and a reward list, written in that order.

@@ -4,7 +4,6 @@ namespace PCustomDataType
     using System;
     using System.Collections.Generic;
     using System.IO;
-    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// Field widths matter: roleId and fightPoint are 8 bytes, lvl is 2, and the rest are single

@@ -4,7 +4,6 @@ namespace PCustomDataType
     using System;
     using System.Collections.Generic;
     using System.IO;
-    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// Wrapper around a single list of strings; the wire form is whatever proto_util's string loop
